@@ -22,6 +22,7 @@ public class ObjectsTests
         Assert.Equal(roster, People.ListOfPeople.Take(22));
         Assert.All(roster.Take(21), p => Assert.True(p.isCeleb && p.Name != "" && p.Model != ""));
         Assert.Equal(("Lazlow Jones", "ig_lazlow"), (People.LazlowJones.Name, People.LazlowJones.Model));
+        Assert.Equal("csb_abigail", People.AbigailMathers.Model);
         Assert.Equal(("", "", false), (People.NonCeleb.Name, People.NonCeleb.Model, People.NonCeleb.isCeleb));
     }
 
